@@ -79,7 +79,6 @@ namespace TCPOS.Admin
             ListSize = 300;
             ClientSize = new Size(1329, 580);
             var tabControl = new XtraTabControl { Name = "tabControl", Location = new Point(6, 25), Size = new Size(997, 515) };
-            tabControl.TabPages.Add(new XtraTabPage { Text = "General" });
             pnlControls.Location = new Point(305, 0);
             pnlControls.Size = new Size(1024, 580);
             pnlControls.Controls.Add(tabControl);
