@@ -10,7 +10,7 @@ namespace Plugin.QUAMERIO.Clover.Admin
         public bool Register(PluginManager PM, TCPOS.Admin.MainForm mainform)
         {
             PM.OnKeyboardDefined += PM_OnKeyboardDefined;
-            PM.OnFormBaseInitialized += new Globals.FormBaseInitializedEvent(PM_OnFormBaseInitialized);
+            PM.OnFormBaseInitialized += PM_OnFormBaseInitialized;
             
             return false;
         }
