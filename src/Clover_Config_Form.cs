@@ -139,7 +139,7 @@ namespace Plugin.QUAMERIO.Clover.Admin
             //
             // clover_payment_id
             //
-            this.clover_payment_id.ComboFillSql = new string[1] { "select id,code,description from payments" };
+            this.clover_payment_id.ComboFillSql = new string[] { "select id,code,description from payments" };
             this.clover_payment_id.DbController = this.dbController;
             this.clover_payment_id.DbFieldName = "CLOVER_PAYMENT_ID";
             this.clover_payment_id.EditWidth = 80;
@@ -148,7 +148,7 @@ namespace Plugin.QUAMERIO.Clover.Admin
             this.clover_payment_id.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
                  new EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
              });
-            this.clover_payment_id.SearchColumnNames = new string[2] { "Code", "Description" };
+            this.clover_payment_id.SearchColumnNames = new string[] { "Code", "Description" };
             this.clover_payment_id.Size = new System.Drawing.Size(242, 20);
             this.clover_payment_id.TabIndex = 1;
             this.clover_payment_id.ToOpenFormName = null;
@@ -172,7 +172,7 @@ namespace Plugin.QUAMERIO.Clover.Admin
             //
             // dbSearchComboBox1
             //
-            this.dbSearchComboBox1.ComboFillSql = new string[1] { "select id,code,description from articles" };
+            this.dbSearchComboBox1.ComboFillSql = new string[] { "select id,code,description from articles" };
             this.dbSearchComboBox1.DbController = this.dbController;
             this.dbSearchComboBox1.DbFieldName = "TIP_ARTICLE_ID";
             this.dbSearchComboBox1.EditWidth = 80;
@@ -181,7 +181,7 @@ namespace Plugin.QUAMERIO.Clover.Admin
             this.dbSearchComboBox1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
                  new EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
              });
-            this.dbSearchComboBox1.SearchColumnNames = new string[2] { "Code", "Description" };
+            this.dbSearchComboBox1.SearchColumnNames = new string[] { "Code", "Description" };
             this.dbSearchComboBox1.Size = new System.Drawing.Size(242, 20);
             this.dbSearchComboBox1.TabIndex = 3;
             this.dbSearchComboBox1.ToOpenFormName = null;
